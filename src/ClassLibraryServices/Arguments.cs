@@ -18,7 +18,7 @@ namespace ClassLibraryServices
 
         public bool EncryptUsername, EncryptPassword, EncryptHostname, EncryptEnterprise, EncryptDomain;
 
-        // The installers decrypt encrypted values with this same key and IV.
+        // One fixed key and IV: the installers must hold the same ones to decrypt the values.
         private static readonly byte[] Key =
         {
             0x3C, 0x91, 0x5E, 0x07, 0xA2, 0x6D, 0xF4, 0x18, 0x8B, 0x2F, 0xC6, 0x53, 0xE9, 0x70, 0x14, 0xBD,
