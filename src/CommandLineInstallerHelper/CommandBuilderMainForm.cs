@@ -97,6 +97,10 @@ namespace CommandLineInstallerHelper
                         fdeCommand.skipPrecheck = SkipPreCheckCheckBox.Checked;
                         fdeCommand.forceSoftware = ForceSoftwareCheckBox.Checked;
                         break;
+                    case 3:
+                        fdeCommand.skipPrecheck = SkipPreCheckCheckBox.Checked;
+                        fdeCommand.forceSoftware = ForceSoftwareCheckBox.Checked;
+                        break;
                 }
                 fdeCommand.BuildCommands();
                 FDEInstallStringTextBox.Text = fdeCommand.InstallString;

@@ -22,7 +22,9 @@ namespace CommandLineInstallerHelper
             [VersionString("3.1.2")]
             ThreeOneTwo,
             [VersionString("3.1.3")]
-            ThreeOneThree
+            ThreeOneThree,
+            [VersionString("5.x")]
+            Five
         }
 
         public class VersionString : Attribute
@@ -210,9 +212,9 @@ namespace CommandLineInstallerHelper
             {
                 command += " skipPreCheck";
             }
-            // forceSoftware is only emitted for the 3.1.3 version; for 3.1.2 the flag is ignored
+            // forceSoftware is only emitted for 3.1.3 and 5.x; for 3.1.2 the flag is ignored
             // even when set.
-            if (this.version == FDEVersion.ThreeOneThree && this.forceSoftware)
+            if (this.version >= FDEVersion.ThreeOneThree && this.forceSoftware)
             {
                 command += " forceSoftware";
             }

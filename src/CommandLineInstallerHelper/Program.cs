@@ -10,11 +10,13 @@ namespace CommandLineInstallerHelper
         private static Assembly CurrentDomainAssemblyResolve(object sender, ResolveEventArgs args)
         {
             // Keeps only the simple name before the first comma, so a full display name with
-            // version and culture maps to one resource. A name without a comma makes IndexOf
-            // return -1 and Substring throw.
-            string s = args.Name.Substring(0, args.Name.IndexOf(","));
+            // version and culture maps to one resource. A name that is not embedded, such as a
+            // satellite assembly, gives null so the runtime falls back as usual.
+            int comma = args.Name.IndexOf(",");
+            string s = comma < 0 ? args.Name : args.Name.Substring(0, comma);
             s += ".dll";
-            Assembly a = Assembly.Load(EETools.ResourceAccess.ResourceByteStream(s));
+            byte[] bytes = EETools.ResourceAccess.ResourceByteStream(s);
+            Assembly a = bytes == null ? null : Assembly.Load(bytes);
             return a;
         }
 

@@ -88,14 +88,16 @@ namespace CommandLineInstallerHelper.Tests
             Assert.EndsWith(reqcred, Text("FDEInstallStringTextBox"));
         }
 
-        [Fact]
-        public void ForceSoftwareIsIgnoredFor312()
+        [Theory]
+        [InlineData(1, "\" skipPreCheck")]
+        [InlineData(3, "\" skipPreCheck forceSoftware")]
+        public void ForceSoftwareIsIgnoredFor312AndKeptFor5x(int version, string switches)
         {
-            Control<ComboBox>("FDEVersionCombo").SelectedIndex = 1;
+            Control<ComboBox>("FDEVersionCombo").SelectedIndex = version;
             Tick("ForceSoftwareCheckBox");
             Tick("SkipPreCheckCheckBox");
-            Generate(1);
-            Assert.EndsWith(" skipPreCheck", Text("FDEInstallStringTextBox"));
+            Generate(version);
+            Assert.EndsWith(switches, Text("FDEInstallStringTextBox"));
         }
 
         [Fact]
