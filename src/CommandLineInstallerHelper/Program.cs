@@ -13,11 +13,10 @@ namespace CommandLineInstallerHelper
             // version and culture maps to one resource. A name that is not embedded, such as a
             // satellite assembly, gives null so the runtime falls back as usual.
             int comma = args.Name.IndexOf(",");
-            string s = comma < 0 ? args.Name : args.Name.Substring(0, comma);
-            s += ".dll";
-            byte[] bytes = EETools.ResourceAccess.ResourceByteStream(s);
-            Assembly a = bytes == null ? null : Assembly.Load(bytes);
-            return a;
+            string resourceName = comma < 0 ? args.Name : args.Name.Substring(0, comma);
+            resourceName += ".dll";
+            byte[] bytes = EETools.ResourceAccess.ResourceByteStream(resourceName);
+            return bytes == null ? null : Assembly.Load(bytes);
         }
 
         /// <summary>
@@ -26,10 +25,9 @@ namespace CommandLineInstallerHelper
         [STAThread]
         static void Main()
         {
-            var domain = AppDomain.CurrentDomain;
             // Subscribed before any form is created, so libraries the form needs are resolved from
             // embedded resources when first used.
-            domain.AssemblyResolve += CurrentDomainAssemblyResolve;
+            AppDomain.CurrentDomain.AssemblyResolve += CurrentDomainAssemblyResolve;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new CommandBuilderMainForm());
