@@ -75,10 +75,10 @@ namespace CommandLineInstallerHelper
                 fdeCommand.version = (InstallCommand.FDEVersion)FDEVersionCombo.SelectedIndex;
                 // Only the options that apply to the chosen version are copied onto the command.
                 // The legacy prompt, domain, reboot, cancel and auto-login settings are passed for
-                // index 0 only.
-                switch (FDEVersionCombo.SelectedIndex)
+                // 3.0.x only.
+                switch (fdeCommand.version)
                 {
-                    case 0:
+                    case InstallCommand.FDEVersion.SP7:
                         fdeCommand.allowCancel = AllowCancelCheckBox.Checked;
                         fdeCommand.suppressReboot = SupressRebootCheckbox.Checked;
                         fdeCommand.autoLogin = AutoLogonCheckBox.Checked;
@@ -88,16 +88,16 @@ namespace CommandLineInstallerHelper
                         fdeCommand.Prompt = (Arguments.PromptOptions)LegacyPromptComboBox.SelectedIndex;
                         fdeCommand.Domain = DomainEntryTextBox.Text;
                         break;
-                    case 1:
+                    case InstallCommand.FDEVersion.ThreeOneTwo:
                         fdeCommand.unManaged = unmanagedCheckBox.Checked;
                         fdeCommand.skipPrecheck = SkipPreCheckCheckBox.Checked;
                         break;
-                    case 2:
+                    case InstallCommand.FDEVersion.ThreeOneThree:
                         fdeCommand.unManaged = unmanagedCheckBox.Checked;
                         fdeCommand.skipPrecheck = SkipPreCheckCheckBox.Checked;
                         fdeCommand.forceSoftware = ForceSoftwareCheckBox.Checked;
                         break;
-                    case 3:
+                    case InstallCommand.FDEVersion.Five:
                         fdeCommand.skipPrecheck = SkipPreCheckCheckBox.Checked;
                         fdeCommand.forceSoftware = ForceSoftwareCheckBox.Checked;
                         break;
